@@ -1,0 +1,172 @@
+namespace Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Resources;
+
+    public class Logger
+    {
+        private static Dotnet.Commons.Logging.ILog logger = Dotnet.Commons.Logging.LogFactory.GetLogger("DataLink");
+        private static Dotnet.Commons.Logging.ILog debugLogger = Dotnet.Commons.Logging.LogFactory.GetLogger("iPCSDebug");
+        private static Dictionary<string, TimeSpan> firstRunDebug = new Dictionary<string, TimeSpan>();
+        private static Dictionary<string, double> aveRunDebug = new Dictionary<string, double>();
+        private static Dictionary<string, TimeSpan> maxRunDebug = new Dictionary<string, TimeSpan>();
+        private static Dictionary<string, TimeSpan> minRunDebug = new Dictionary<string, TimeSpan>();
+
+        public static Dotnet.Commons.Logging.ILog Instance
+        {
+            get
+            {
+                return logger;
+            }
+        }
+
+        public static void LogExceptionExtensively(Exception exception)
+        {
+            if (logger.IsDebugEnabled)
+            {
+                logger.Debug((object)exception.ToString());
+
+                if (exception.InnerException != null)
+                {
+                    LogExceptionExtensively(exception.InnerException);
+                }
+            }
+        }
+
+        public static void WriteTrace(string message)
+        {
+            if (logger.IsTraceEnabled)
+            {
+                logger.Trace((object) message);
+            }
+        }
+
+        public static void WriteDebugBuildOnly(string message)
+        {
+        }
+
+        public static Dotnet.Commons.Logging.ILog DebugLogger
+        {
+            get
+            {
+                return debugLogger;
+            }
+        }
+
+        public static void DebugStartTime(string methodName, string message)
+        {
+            if (debugLogger.IsTraceEnabled)
+            {
+                debugLogger.Trace((object)("***START*** " + methodName + " - " + message));
+            }
+            else if (debugLogger.IsDebugEnabled)
+            {
+                debugLogger.Debug((object)("***START*** " + methodName + " - " + message));
+            }
+        }
+
+        public static void DebugEndTime(DateTime startTime, string methodName, string message)
+        {
+            DateTime now = DateTime.Now;
+
+			TimeSpan ellapsedTime = now.Subtract(startTime);
+
+			if (debugLogger.IsTraceEnabled)
+			{
+				debugLogger.Trace((object) ("***END*** Ellapsed Time: " + ellapsedTime.TotalMilliseconds + " "
+					+ methodName + " - " + message));
+			}
+			else if (debugLogger.IsDebugEnabled)
+			{
+				debugLogger.Debug((object) ("***END*** Ellapsed Time: " + ellapsedTime.TotalMilliseconds + " " 
+						+ methodName + " - " + message));
+			}
+
+			if (debugLogger.IsTraceEnabled)
+			{
+				if (!firstRunDebug.ContainsKey(methodName))
+				{
+					firstRunDebug.Add(methodName, ellapsedTime);
+				}
+				else
+				{
+					if (!aveRunDebug.ContainsKey(methodName))
+					{
+						aveRunDebug.Add(methodName, ellapsedTime.TotalMilliseconds);
+					}
+					else
+					{
+						double val = aveRunDebug[methodName];
+						double info = val + ellapsedTime.TotalMilliseconds;
+						info = info / 2;
+						aveRunDebug[methodName] = info;
+					}
+				}
+
+				if (!maxRunDebug.ContainsKey(methodName))
+				{
+					maxRunDebug.Add(methodName, ellapsedTime);
+				}
+				else
+				{
+					TimeSpan max = maxRunDebug[methodName];
+					if (ellapsedTime.CompareTo(max) > 0)
+					{
+						maxRunDebug[methodName] = ellapsedTime;
+					}
+				}
+
+				if (!minRunDebug.ContainsKey(methodName))
+				{
+					minRunDebug.Add(methodName, ellapsedTime);
+				}
+				else
+				{
+					TimeSpan min = minRunDebug[methodName];
+					if (ellapsedTime.CompareTo(min) < 0)
+					{
+						minRunDebug[methodName] = ellapsedTime;
+					}
+				}
+			}
+        }
+
+		public static void DebugPrintReport()
+		{
+			if (debugLogger.IsTraceEnabled)
+			{
+				try
+				{
+					debugLogger.Trace(" F I R S T   R U N S ");
+					foreach (KeyValuePair<string, TimeSpan> kv in firstRunDebug)
+					{
+						debugLogger.Trace("FIRST RUN TIME FOR METHOD " + kv.Key + " = " + kv.Value.TotalMilliseconds);
+					}
+
+					debugLogger.Trace(" M A X   R U N S ");
+					foreach (KeyValuePair<string, TimeSpan> kv in maxRunDebug)
+					{
+						debugLogger.Trace("MAX RUN TIME FOR METHOD " + kv.Key + " = " + kv.Value.TotalMilliseconds);
+					}
+
+					debugLogger.Trace(" M I N   R U N S ");
+					foreach (KeyValuePair<string, TimeSpan> kv in minRunDebug)
+					{
+						debugLogger.Trace("MIN RUN TIME FOR METHOD " + kv.Key + " = " + kv.Value.TotalMilliseconds);
+					}
+
+					debugLogger.Trace(" A V E   R U N S ");
+					foreach (KeyValuePair<string, double> kv in aveRunDebug)
+					{
+						debugLogger.Trace("AVE RUN TIME FOR METHOD " + kv.Key + " = " + kv.Value.ToString());
+					}
+				}
+				catch (Exception)
+				{
+					//No need to display
+				}
+			}
+		}
+    }
+}
