@@ -10,6 +10,7 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common
         private static Dotnet.Commons.Logging.ILog debugLogger = Dotnet.Commons.Logging.LogFactory.GetLogger("iPCSDebug");
         private static Dictionary<string, TimeSpan> firstRunDebug = new Dictionary<string, TimeSpan>();
         private static Dictionary<string, double> aveRunDebug = new Dictionary<string, double>();
+        private static Dictionary<string, int> aveRunCountDebug = new Dictionary<string, int>();
         private static Dictionary<string, TimeSpan> maxRunDebug = new Dictionary<string, TimeSpan>();
         private static Dictionary<string, TimeSpan> minRunDebug = new Dictionary<string, TimeSpan>();
 
@@ -94,13 +95,16 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common
 					if (!aveRunDebug.ContainsKey(methodName))
 					{
 						aveRunDebug.Add(methodName, ellapsedTime.TotalMilliseconds);
+						aveRunCountDebug.Add(methodName, 1);
 					}
 					else
 					{
 						double val = aveRunDebug[methodName];
-						double info = val + ellapsedTime.TotalMilliseconds;
-						info = info / 2;
+						int count = aveRunCountDebug[methodName] + 1;
+						double info = val * (count - 1) + ellapsedTime.TotalMilliseconds;
+						info = info / count;
 						aveRunDebug[methodName] = info;
+						aveRunCountDebug[methodName] = count;
 					}
 				}
 

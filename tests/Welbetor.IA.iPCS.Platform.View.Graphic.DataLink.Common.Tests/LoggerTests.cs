@@ -96,7 +96,7 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Tests
         }
 
         [Fact]
-        public void DebugPrintReportKeepsTheFirstRunApartAndAveragesTheLaterRuns()
+        public void DebugPrintReportKeepsTheFirstRunApartAndGivesTheMeanOfTheLaterRuns()
         {
             SetLevel("iPCSDebug", Level.Trace);
             Logger.DebugStartTime("Timed", "begin");
@@ -111,7 +111,7 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Tests
             string[] elapsed = events.Skip(1)
                 .Select(e => e.RenderedMessage.Substring("***END*** Ellapsed Time: ".Length).Split(' ')[0])
                 .ToArray();
-            double average = ((double.Parse(elapsed[1]) + double.Parse(elapsed[2])) / 2 + double.Parse(elapsed[3])) / 2;
+            double average = (double.Parse(elapsed[1]) + double.Parse(elapsed[2]) + double.Parse(elapsed[3])) / 3;
 
             appender.Clear();
             Logger.DebugPrintReport();
