@@ -853,84 +853,43 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties {
         }
         
         public static string ERROR_MAIN_TARGET_NOT_DEFINEDFormat(object arg0) {
-            global::System.Globalization.CultureInfo b = _resourceCulture;
-            string c = global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceManager.GetString(global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceNames.ERROR_MAIN_TARGET_NOT_DEFINED, _resourceCulture);
-            object[] a = new object[1];
-            a[0] = arg0;
-            return string.Format(b, c, a);
+            return string.Format(_resourceCulture, ERROR_MAIN_TARGET_NOT_DEFINED, arg0);
         }
         
         public static string ERROR_NON_NUMERICFormat(object arg0) {
-            global::System.Globalization.CultureInfo b = _resourceCulture;
-            string c = global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceManager.GetString(global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceNames.ERROR_NON_NUMERIC, _resourceCulture);
-            object[] a = new object[1];
-            a[0] = arg0;
-            return string.Format(b, c, a);
+            return string.Format(_resourceCulture, ERROR_NON_NUMERIC, arg0);
         }
         
         public static string ERROR_OVERFLOWFormat(object arg0, object arg1) {
-            global::System.Globalization.CultureInfo b = _resourceCulture;
-            string c = global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceManager.GetString(global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceNames.ERROR_OVERFLOW, _resourceCulture);
-            object[] a = new object[2];
-            a[0] = arg0;
-            a[1] = arg1;
-            return string.Format(b, c, a);
+            return string.Format(_resourceCulture, ERROR_OVERFLOW, arg0, arg1);
         }
         
         public static string ERROR_PARSE_EXPRESSIONFormat(object arg0) {
-            global::System.Globalization.CultureInfo b = _resourceCulture;
-            string c = global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceManager.GetString(global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceNames.ERROR_PARSE_EXPRESSION, _resourceCulture);
-            object[] a = new object[1];
-            a[0] = arg0;
-            return string.Format(b, c, a);
+            return string.Format(_resourceCulture, ERROR_PARSE_EXPRESSION, arg0);
         }
         
         public static string INVALID_CONDITIONAL_EXPRESSIONFormat(object arg0) {
-            global::System.Globalization.CultureInfo b = _resourceCulture;
-            string c = global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceManager.GetString(global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceNames.INVALID_CONDITIONAL_EXPRESSION, _resourceCulture);
-            object[] a = new object[1];
-            a[0] = arg0;
-            return string.Format(b, c, a);
+            return string.Format(_resourceCulture, INVALID_CONDITIONAL_EXPRESSION, arg0);
         }
         
         public static string INVALID_DATALINK_NAMEFormat(object arg0) {
-            global::System.Globalization.CultureInfo b = _resourceCulture;
-            string c = global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceManager.GetString(global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceNames.INVALID_DATALINK_NAME, _resourceCulture);
-            object[] a = new object[1];
-            a[0] = arg0;
-            return string.Format(b, c, a);
+            return string.Format(_resourceCulture, INVALID_DATALINK_NAME, arg0);
         }
         
         public static string INVALID_NONCONDITIONAL_EXPRESSIONFormat(object arg0) {
-            global::System.Globalization.CultureInfo b = _resourceCulture;
-            string c = global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceManager.GetString(global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceNames.INVALID_NONCONDITIONAL_EXPRESSION, _resourceCulture);
-            object[] a = new object[1];
-            a[0] = arg0;
-            return string.Format(b, c, a);
+            return string.Format(_resourceCulture, INVALID_NONCONDITIONAL_EXPRESSION, arg0);
         }
         
         public static string INVALID_TAG_NAMEFormat(object arg0) {
-            global::System.Globalization.CultureInfo b = _resourceCulture;
-            string c = global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceManager.GetString(global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceNames.INVALID_TAG_NAME, _resourceCulture);
-            object[] a = new object[1];
-            a[0] = arg0;
-            return string.Format(b, c, a);
+            return string.Format(_resourceCulture, INVALID_TAG_NAME, arg0);
         }
         
         public static string KEY_NOT_FOUNDFormat(object arg0) {
-            global::System.Globalization.CultureInfo b = _resourceCulture;
-            string c = global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceManager.GetString(global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceNames.KEY_NOT_FOUND, _resourceCulture);
-            object[] a = new object[1];
-            a[0] = arg0;
-            return string.Format(b, c, a);
+            return string.Format(_resourceCulture, KEY_NOT_FOUND, arg0);
         }
         
         public static string SWITCH_VIEW_TOOLTIPFormat(object arg0) {
-            global::System.Globalization.CultureInfo b = _resourceCulture;
-            string c = global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceManager.GetString(global::Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common.Properties.DataLink.ResourceNames.SWITCH_VIEW_TOOLTIP, _resourceCulture);
-            object[] a = new object[1];
-            a[0] = arg0;
-            return string.Format(b, c, a);
+            return string.Format(_resourceCulture, SWITCH_VIEW_TOOLTIP, arg0);
         }
         
         /// <summary>
