@@ -2,7 +2,6 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common
 {
     using System;
     using System.Collections.Generic;
-    using System.Resources;
 
     public class Logger
     {
@@ -26,7 +25,7 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common
         {
             if (logger.IsDebugEnabled)
             {
-                logger.Debug((object)exception.ToString());
+                logger.Debug(exception.ToString());
 
                 if (exception.InnerException != null)
                 {
@@ -39,7 +38,7 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common
         {
             if (logger.IsTraceEnabled)
             {
-                logger.Trace((object) message);
+                logger.Trace(message);
             }
         }
 
@@ -59,29 +58,27 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common
         {
             if (debugLogger.IsTraceEnabled)
             {
-                debugLogger.Trace((object)("***START*** " + methodName + " - " + message));
+                debugLogger.Trace("***START*** " + methodName + " - " + message);
             }
             else if (debugLogger.IsDebugEnabled)
             {
-                debugLogger.Debug((object)("***START*** " + methodName + " - " + message));
+                debugLogger.Debug("***START*** " + methodName + " - " + message);
             }
         }
 
         public static void DebugEndTime(DateTime startTime, string methodName, string message)
         {
-            DateTime now = DateTime.Now;
-
-			TimeSpan ellapsedTime = now.Subtract(startTime);
+			TimeSpan ellapsedTime = DateTime.Now.Subtract(startTime);
 
 			if (debugLogger.IsTraceEnabled)
 			{
-				debugLogger.Trace((object) ("***END*** Ellapsed Time: " + ellapsedTime.TotalMilliseconds + " "
-					+ methodName + " - " + message));
+				debugLogger.Trace("***END*** Ellapsed Time: " + ellapsedTime.TotalMilliseconds + " "
+					+ methodName + " - " + message);
 			}
 			else if (debugLogger.IsDebugEnabled)
 			{
-				debugLogger.Debug((object) ("***END*** Ellapsed Time: " + ellapsedTime.TotalMilliseconds + " " 
-						+ methodName + " - " + message));
+				debugLogger.Debug("***END*** Ellapsed Time: " + ellapsedTime.TotalMilliseconds + " " 
+						+ methodName + " - " + message);
 			}
 
 			if (debugLogger.IsTraceEnabled)
@@ -99,11 +96,8 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common
 					}
 					else
 					{
-						double val = aveRunDebug[methodName];
 						int count = aveRunCountDebug[methodName] + 1;
-						double info = val * (count - 1) + ellapsedTime.TotalMilliseconds;
-						info = info / count;
-						aveRunDebug[methodName] = info;
+						aveRunDebug[methodName] = (aveRunDebug[methodName] * (count - 1) + ellapsedTime.TotalMilliseconds) / count;
 						aveRunCountDebug[methodName] = count;
 					}
 				}
@@ -114,8 +108,7 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common
 				}
 				else
 				{
-					TimeSpan max = maxRunDebug[methodName];
-					if (ellapsedTime.CompareTo(max) > 0)
+					if (ellapsedTime.CompareTo(maxRunDebug[methodName]) > 0)
 					{
 						maxRunDebug[methodName] = ellapsedTime;
 					}
@@ -127,8 +120,7 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.DataLink.Common
 				}
 				else
 				{
-					TimeSpan min = minRunDebug[methodName];
-					if (ellapsedTime.CompareTo(min) < 0)
+					if (ellapsedTime.CompareTo(minRunDebug[methodName]) < 0)
 					{
 						minRunDebug[methodName] = ellapsedTime;
 					}
